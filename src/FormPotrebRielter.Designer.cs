@@ -202,8 +202,8 @@ namespace СУБД_Агентство
             // 
             // bsPotrebnost
             // 
-            this.bsPotrebnost.DataMember = "FK_Potrebnost_Users1";
             this.bsPotrebnost.DataSource = this.bsUsers;
+            this.bsPotrebnost.DataMember = "FK_Potrebnost_Users1";
             this.bsPotrebnost.Filter = "zaversheno = 'False'";
             // 
             // bsPredlozheniya
@@ -316,7 +316,7 @@ namespace СУБД_Агентство
             // btnSdelka
             // 
             this.btnSdelka.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(4)))), ((int)(((byte)(160)))), ((int)(((byte)(255)))));
-            this.btnSdelka.Location = new System.Drawing.Point(1259, 779);
+            this.btnSdelka.Location = new System.Drawing.Point(776, 405);
             this.btnSdelka.Margin = new System.Windows.Forms.Padding(4);
             this.btnSdelka.Name = "btnSdelka";
             this.btnSdelka.Size = new System.Drawing.Size(210, 36);
