@@ -1,5 +1,7 @@
 -- The tables of the agency that the program reads and writes, with a few sample rows.
--- Plain SQL that both SQL Server and PostgreSQL take.
+-- Plain SQL that both SQL Server and PostgreSQL take; run again, it starts the tables afresh.
+drop table if exists Sdelka, predlozhenie, Potrebnost, Users;
+
 create table Users (
     idusers int primary key,
     fam varchar(50) not null

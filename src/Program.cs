@@ -11,8 +11,11 @@ namespace СУБД_Агентство
         {
             FormPotrebRielter form = new FormPotrebRielter();
             form.bsUsers.Filter = "idusers = " + idusers;
-            // Mono's DataGridView maps its columns to the list's properties only when it is bound, which happens while
-            // the designer's binding sources are still empty: bind the grids again once Load has filled the tables.
+            // Mono's DataGridView differs from .NET's in two ways that this form meets. It maps its columns to the list's
+            // properties only when it is bound, which the designer does while the binding sources are still empty: bind
+            // the grids again once Load has filled the tables. And when a row before the current one leaves the list, it
+            // moves the current cell before its rows follow the list, so SelectionChanged reads empty cells: select the
+            // current cell again once the row has gone.
             form.Load += (sender, e) =>
             {
                 foreach (DataGridView grid in form.Controls.OfType<DataGridView>())
@@ -20,6 +23,12 @@ namespace СУБД_Агентство
                     object source = grid.DataSource;
                     grid.DataSource = null;
                     grid.DataSource = source;
+                    grid.RowsRemoved += (s, removed) =>
+                    {
+                        DataGridViewCell cell = grid.CurrentCell;
+                        grid.CurrentCell = null;
+                        grid.CurrentCell = cell;
+                    };
                 }
             };
             return form;
