@@ -52,7 +52,7 @@ class Session(NetworkStream net)
                 Send();
             }
         }
-        catch (Exception e) when (e is IOException || e is EndOfStreamException) { }
+        catch (IOException) { } // the client has gone
         finally
         {
             pg?.Dispose();
