@@ -45,14 +45,13 @@ namespace СУБД_Агентство.DBAgentstvoDataSetTableAdapters
         {
             if (ClearBeforeFill)
                 table.Clear();
-            string[] columns = table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
-            adapter.SelectCommand = new SqlCommand($"select {string.Join(", ", columns)} from {table.TableName}", new SqlConnection(Form1.txtcon));
+            adapter.SelectCommand = new SqlCommand($"select {string.Join(", ", Columns(table))} from {table.TableName}", new SqlConnection(Form1.txtcon));
             return adapter.Fill(table);
         }
 
         protected int UpdateRows(DataTable table)
         {
-            string[] columns = table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
+            string[] columns = Columns(table);
             SqlCommand update = new SqlCommand($"update {table.TableName} set {string.Join(", ", columns.Skip(1).Select(c => c + " = @" + c))} " +
                 $"where {columns[0]} = @{columns[0]}", new SqlConnection(Form1.txtcon));
             foreach (string column in columns)
@@ -60,6 +59,8 @@ namespace СУБД_Агентство.DBAgentstvoDataSetTableAdapters
             adapter.UpdateCommand = update;
             return adapter.Update(table);
         }
+
+        private static string[] Columns(DataTable table) => table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
     }
 
     public class UsersTableAdapter : TableAdapter { }

@@ -202,6 +202,7 @@ namespace СУБД_Агентство
             // 
             // bsPotrebnost
             // 
+            // DataSource before DataMember: Mono's BindingSource drops a relation set while its parent still initializes.
             this.bsPotrebnost.DataSource = this.bsUsers;
             this.bsPotrebnost.DataMember = "FK_Potrebnost_Users1";
             this.bsPotrebnost.Filter = "zaversheno = 'False'";
