@@ -38,6 +38,10 @@ namespace СУБД_Агентство
         private void btnSdelka_Click(object sender, EventArgs e)
         {
             //Совершить сделку - добавить ее в таблицу, запись не отображать в формах
+            // CurrentRow is null while either grid has no rows: there is no need or offer to close.
+            if (dgvPotreb.CurrentRow == null || dgvPredl.CurrentRow == null)
+                return;
+
             string idpot = dgvPotreb.CurrentRow.Cells[8].Value.ToString();
             // Cell indexes follow the grid's column order: 5 is idpredlozhenie, 7 is idrielter, 4
             // is cena and 6 is zaversheno.
@@ -54,22 +58,24 @@ namespace СУБД_Агентство
             bsUsersFam.Filter = "idusers = " + idRielterProd;
             string famRielterProd = lblFam.Text;
 
-            SqlConnection con = new SqlConnection(Form1.txtcon);
-            con.Open();
-            string sql = @"
+            using (SqlConnection con = new SqlConnection(Form1.txtcon))
+            {
+                con.Open();
+                string sql = @"
 insert into Sdelka
 (idpotrebnost, idpredlozhenie, datesdelka)
 values (@idpot, @idpred, @datesdelka)";
-            // With day-first date order set on this connection, the "dd.MM.yyyy" string below is
-            // parsed as day, month, year.
-            SqlCommand cmd1 = new SqlCommand("set dateformat dmy", con);
-            cmd1.ExecuteNonQuery();
-            SqlCommand cmd = new SqlCommand(sql, con);
-            cmd.Parameters.AddWithValue("@idpot", idpot);
-            cmd.Parameters.AddWithValue("@idpred", idpred);
-            cmd.Parameters.AddWithValue("@datesdelka", DateTime.Now.ToString("dd.MM.yyyy"));
-            cmd.ExecuteNonQuery();
-            con.Close();
+                // With day-first date order set on this connection, the "dd.MM.yyyy" string below is
+                // parsed as day, month, year.
+                SqlCommand cmd1 = new SqlCommand("set dateformat dmy", con);
+                cmd1.ExecuteNonQuery();
+                SqlCommand cmd = new SqlCommand(sql, con);
+                cmd.Parameters.AddWithValue("@idpot", idpot);
+                cmd.Parameters.AddWithValue("@idpred", idpred);
+                cmd.Parameters.AddWithValue("@datesdelka", DateTime.Now.ToString("dd.MM.yyyy"));
+                cmd.ExecuteNonQuery();
+                con.Close();
+            }
 
             //Работа с граф затрат
             double price = Convert.ToDouble(dgvPredl.CurrentRow.Cells[4].Value);

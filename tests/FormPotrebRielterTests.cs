@@ -59,12 +59,14 @@ public class FormPotrebRielterTests : IDisposable
     }
 
     [Fact]
-    public void ARealtorWithNoOpenNeedsSeesNoOffers()
+    public void ARealtorWithNoOpenNeedsSeesNoOffersAndMakesNoDeal()
     {
         Open("3");
 
         Assert.Empty(Ids("dgvPotreb", "idpotrebnost"));
         Assert.Empty(Ids("dgvPredl", "idpredlozhenie"));
+        Control<Button>("btnSdelka").PerformClick();
+        Assert.Equal(0, Convert.ToInt32(Execute("select count(*) from Sdelka")));
     }
 
     [Fact]
