@@ -112,7 +112,7 @@ namespace СУБД_Агентство
             this.dgvPotreb.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvPotreb.Size = new System.Drawing.Size(971, 263);
             this.dgvPotreb.TabIndex = 0;
-            this.dgvPotreb.SelectionChanged += new System.EventHandler(this.dataGridView1_SelectionChanged);
+            this.dgvPotreb.SelectionChanged += new System.EventHandler(this.dgvPotreb_SelectionChanged);
             // 
             // minploshDataGridViewTextBoxColumn
             // 

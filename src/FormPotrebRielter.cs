@@ -107,7 +107,7 @@ values (@idpot, @idpred, @datesdelka)";
             //Вывод
         }
 
-        private void dataGridView1_SelectionChanged(object sender, EventArgs e)
+        private void dgvPotreb_SelectionChanged(object sender, EventArgs e)
         {
             // CurrentRow is null while the grid has no rows.
             if (dgvPotreb.CurrentRow == null)
