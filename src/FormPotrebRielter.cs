@@ -48,12 +48,12 @@ namespace СУБД_Агентство
             string idpred = dgvPredl.CurrentRow.Cells[5].Value.ToString();
             string famRielterPok = lblFamRielterPok.Text;
 
-            string idRielterPok = dgvPotreb.CurrentRow.Cells[10].Value.ToString();
+            string idPokupatel = dgvPotreb.CurrentRow.Cells[10].Value.ToString();
             string idRielterProd = dgvPredl.CurrentRow.Cells[7].Value.ToString();
             // lblFam is bound to bsUsersFam, so its text must be read right after each filter
             // change, before the next one.
-            bsUsersFam.Filter = "idusers = " + idRielterPok;
-            string famRielterPokup = lblFam.Text;
+            bsUsersFam.Filter = "idusers = " + idPokupatel;
+            string famPokupatel = lblFam.Text;
 
             bsUsersFam.Filter = "idusers = " + idRielterProd;
             string famRielterProd = lblFam.Text;
@@ -101,7 +101,7 @@ values (@idpot, @idpred, @datesdelka)";
             //Анализ - изменить таблицу
 
             //Вывод 
-            MessageBox.Show($"Сделка совершена.\r\nПокупатель {famRielterPokup} должен заплатить: {price}" +
+            MessageBox.Show($"Сделка совершена.\r\nПокупатель {famPokupatel} должен заплатить: {price}" +
                 $"\nРиелтер покупателя {famRielterPok} получает: {priceForRielterPok}" +
                 $"\nРиелтер продавца {famRielterProd} получает: {priceForRielterProd}");
             //Вывод
