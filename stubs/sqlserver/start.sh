@@ -4,7 +4,9 @@
 # it listens on localhost:1433. Run as root.
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
-service postgresql status >/dev/null || service postgresql start >/dev/null
+# A killed server leaves its socket's lock file behind, and PostgreSQL takes it as held while the killed process
+# is still an unreaped zombie (as on these machines after a session ends), so a down server loses it first.
+service postgresql status >/dev/null || { rm -f /var/run/postgresql/.s.PGSQL.*.lock; service postgresql start >/dev/null; }
 as_postgres() { su postgres -c "$*"; }
 export PGOPTIONS="-c client_min_messages=warning"
 as_postgres "psql -q -c \"drop database if exists \\\"DBAgentstvo\\\" with (force)\""
